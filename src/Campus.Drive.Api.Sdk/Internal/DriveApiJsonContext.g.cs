@@ -1,0 +1,56 @@
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Solvemex.Campus.Drive.Api.Sdk.Internal
+{
+    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(global::System.Text.Json.JsonSerializerDefaults.Web)]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Common.Abstractions.ApiResponseBase))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupTakeNow.BackupTakeNowRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupTakeNow.BackupTakeNowResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupShrinkDatabase.BackupShrinkDatabaseRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupShrinkDatabase.BackupShrinkDatabaseResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupGetLastDetail.BackupGetLastDetailResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupConfigurationGet.BackupConfigurationGetResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupConfigurationSet.BackupConfigurationSetRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.BackupAPIs.BackupConfigurationSet.BackupConfigurationSetResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.ZQueryAPIs.ZquerySelect.ZquerySelectRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.ZQueryAPIs.ZquerySelect.ZquerySelectResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.ZQueryAPIs.ZqueryExecute.ZqueryExecuteRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.ZQueryAPIs.ZqueryExecute.ZqueryExecuteResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.UpdateAPIs.VersionUpdateNow.VersionUpdateNowResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.UpdateAPIs.Refresh.RefreshResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadFile.UploadFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadFileInternal.UploadFileInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadBase64.UploadBase64FileRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadBase64.UploadBase64FileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetUploadUrl.GetUploadUrlResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetUploadUrlInternal.GetUploadUrlInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.ConfirmUpload.ConfirmUploadRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.ConfirmUpload.ConfirmUploadResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFile.GetFileRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFile.GetFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFileSingle.GetFileSingleResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFileInternal.GetFileInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFileDetailInternal.GetFileDetailInternalRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.GetFileDetailInternal.GetFileDetailInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.DeleteFile.DeleteFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.DeleteFileInternal.DeleteFileInternalRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.DeleteFileInternal.DeleteFileInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.DeleteUnusedFile.DeleteUnusedFileRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.DeleteUnusedFile.DeleteUnusedFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.CopyFile.CopyFileRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.CopyFile.CopyFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.CopyFileInternal.CopyFileInternalRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.CopyFileInternal.CopyFileInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadPendingFile.UploadPendingFileResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.OldCDNDataSave.OldCDNDataSaveRequestModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.OldCDNDataSave.OldCDNDataSaveResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.CronJobInternal.DriveDatabaseBackupInternal.DriveDatabaseBackupInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.CronJobInternal.DriveDatabaseShrinkInternal.DriveDatabaseShrinkInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.CronJobInternal.DriveCheckUnusedFilesInternal.DriveCheckUnusedFilesInternalResponseModel))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Solvemex.Campus.Drive.Api.Sdk.Features.CronJobInternal.DriveUploadPendingFileInternal.DriveUploadPendingFileInternalResponseModel))]
+    internal sealed partial class DriveApiJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext
+    {
+    }
+}

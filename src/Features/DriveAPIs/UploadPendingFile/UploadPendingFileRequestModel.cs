@@ -1,0 +1,6 @@
+namespace Solvemex.Campus.Drive.Api.Sdk.Features.DriveAPIs.UploadPendingFile;
+
+public sealed class UploadPendingFileRequestModel
+{
+    public bool? IsUploadInAllYear { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Solvemex.Campus.Drive.Api.Sdk.Features.UpdateAPIs.VersionUpdateNow;
+
+public sealed class VersionUpdateNowRequestModel
+{
+    public bool? IsCheck { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Solvemex.Campus.Drive.Api.Sdk.Common.Enums;
+
+public enum eDBType
+{
+    YearDB = 1,
+    CommonDB = 2,
+}
