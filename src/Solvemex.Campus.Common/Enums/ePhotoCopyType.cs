@@ -1,0 +1,5 @@
+namespace Solvemex.Campus.Common.Enums;
+
+public enum ePhotoCopyType
+{
+}
