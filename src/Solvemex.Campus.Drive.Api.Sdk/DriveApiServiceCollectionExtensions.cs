@@ -20,9 +20,6 @@ public static class DriveApiServiceCollectionExtensions
     /// <returns>The client's <see cref="IHttpClientBuilder"/>, so a caller can add handlers.</returns>
     public static IHttpClientBuilder AddDriveApiClient(this IServiceCollection services, IConfiguration configuration)
     {
-        ArgumentNullException.ThrowIfNull(services);
-        ArgumentNullException.ThrowIfNull(configuration);
-
         services.Configure<DriveApiClientOptions>(configuration.GetSection(DriveApiClientOptions.SectionName));
         services.TryAddEnumerable(
             ServiceDescriptor.Singleton<IValidateOptions<DriveApiClientOptions>, DriveApiClientOptionsValidator>());

@@ -105,12 +105,7 @@ app.MapGet(DriveApiRoutes.BackupGetLastDetail, () => Answer(new BackupGetLastDet
         [.. backups.OrderBy(backup => backup.Key).Select(backup => new LastBackupDetail { Year = backup.Key, LastBackupTime = backup.Value })],
 }, $"{backups.Count} year(s) backed up."));
 
-app.MapGet(DriveApiRoutes.BackupConfigurationGet, () => Answer(new BackupConfigurationGetResponseModel
-{
-    DBBackupPath = backupConfiguration.DBBackupPath,
-    SendMail = backupConfiguration.SendMail,
-    ToMailId = backupConfiguration.ToMailId,
-}, "Backup configuration."));
+app.MapGet(DriveApiRoutes.BackupConfigurationGet, () => Answer(backupConfiguration, "Backup configuration."));
 
 app.MapPost(DriveApiRoutes.BackupConfigurationSet, (BackupConfigurationSetRequestModel request) =>
 {
