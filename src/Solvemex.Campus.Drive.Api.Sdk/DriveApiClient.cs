@@ -80,7 +80,7 @@ public sealed class DriveApiClient : IDriveApiClient
         BackupTakeNowRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "backup-take-now",
+            DriveApiRoutes.BackupTakeNow,
             instituteUniqueId,
             Credential.None,
             request,
@@ -94,7 +94,7 @@ public sealed class DriveApiClient : IDriveApiClient
         BackupShrinkDatabaseRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "backup-shrink-database",
+            DriveApiRoutes.BackupShrinkDatabase,
             instituteUniqueId,
             Credential.None,
             request,
@@ -107,7 +107,7 @@ public sealed class DriveApiClient : IDriveApiClient
         int instituteUniqueId,
         CancellationToken cancellationToken = default) =>
         GetAsync(
-            "backup-get-last-detail",
+            DriveApiRoutes.BackupGetLastDetail,
             instituteUniqueId,
             Credential.None,
             DriveApiJsonContext.Default.BackupGetLastDetailResponseModel,
@@ -119,7 +119,7 @@ public sealed class DriveApiClient : IDriveApiClient
         string accessToken,
         CancellationToken cancellationToken = default) =>
         GetAsync(
-            "backup-configuration-get",
+            DriveApiRoutes.BackupConfigurationGet,
             instituteUniqueId,
             Credential.User(accessToken),
             DriveApiJsonContext.Default.BackupConfigurationGetResponseModel,
@@ -132,7 +132,7 @@ public sealed class DriveApiClient : IDriveApiClient
         BackupConfigurationSetRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "backup-configuration-set",
+            DriveApiRoutes.BackupConfigurationSet,
             instituteUniqueId,
             Credential.User(accessToken),
             request,
@@ -150,7 +150,7 @@ public sealed class DriveApiClient : IDriveApiClient
         string apiKey,
         CancellationToken cancellationToken = default) =>
         PostAsync(
-            "drive-database-backup-internal",
+            DriveApiRoutes.DriveDatabaseBackupInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             DriveApiJsonContext.Default.DriveDatabaseBackupInternalResponseModel,
@@ -162,7 +162,7 @@ public sealed class DriveApiClient : IDriveApiClient
         string apiKey,
         CancellationToken cancellationToken = default) =>
         PostAsync(
-            "drive-database-shrink-internal",
+            DriveApiRoutes.DriveDatabaseShrinkInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             DriveApiJsonContext.Default.DriveDatabaseShrinkInternalResponseModel,
@@ -174,7 +174,7 @@ public sealed class DriveApiClient : IDriveApiClient
         string apiKey,
         CancellationToken cancellationToken = default) =>
         PostAsync(
-            "drive-check-unused-files-internal",
+            DriveApiRoutes.DriveCheckUnusedFilesInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             DriveApiJsonContext.Default.DriveCheckUnusedFilesInternalResponseModel,
@@ -186,7 +186,7 @@ public sealed class DriveApiClient : IDriveApiClient
         string apiKey,
         CancellationToken cancellationToken = default) =>
         PostAsync(
-            "drive-upload-pending-file-internal",
+            DriveApiRoutes.DriveUploadPendingFileInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             DriveApiJsonContext.Default.DriveUploadPendingFileInternalResponseModel,
@@ -205,7 +205,7 @@ public sealed class DriveApiClient : IDriveApiClient
     {
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("upload-file")
+        var path = new QueryStringBuilder(DriveApiRoutes.UploadFile)
             .Add("eFileModule", (int)request.EFileModule)
             .Add("dbYear", request.DBYear)
             .Add("ePhotoCopyType", request.EPhotoCopyType is null ? null : (int)request.EPhotoCopyType.Value)
@@ -232,7 +232,7 @@ public sealed class DriveApiClient : IDriveApiClient
         var credential = Credential.Internal(apiKey);
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("upload-file-internal")
+        var path = new QueryStringBuilder(DriveApiRoutes.UploadFileInternal)
             .Add("dbYear", request.DBYear)
             .Add("eFileModule", (int)request.EFileModule)
             .Add("ePhotoCopyType", request.EPhotoCopyType is null ? null : (int)request.EPhotoCopyType.Value)
@@ -256,7 +256,7 @@ public sealed class DriveApiClient : IDriveApiClient
         UploadBase64FileRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "upload-base64-file-internal",
+            DriveApiRoutes.UploadBase64FileInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             request,
@@ -273,7 +273,7 @@ public sealed class DriveApiClient : IDriveApiClient
     {
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("get-upload-url")
+        var path = new QueryStringBuilder(DriveApiRoutes.GetUploadUrl)
             .Add("guid", request.Guid)
             .Add("fileName", request.FileName)
             .Add("fileModule", (int)request.FileModule)
@@ -298,7 +298,7 @@ public sealed class DriveApiClient : IDriveApiClient
         var credential = Credential.Internal(apiKey);
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("get-upload-url-internal")
+        var path = new QueryStringBuilder(DriveApiRoutes.GetUploadUrlInternal)
             .Add("guid", request.Guid)
             .Add("fileName", request.FileName)
             .Add("fileModule", (int)request.FileModule)
@@ -313,13 +313,13 @@ public sealed class DriveApiClient : IDriveApiClient
             cancellationToken);
     }
 
-    /// <summary><c>POST confirm-upload</c> — verifies the object in spaw and marks the pending file CdnState=1 (client->storage direct-upload flow). Anonymous (no auth).</summary>
+    /// <summary><c>POST confirm-upload</c> — verifies the object in storage and marks the pending file CdnState=1 (client->storage direct-upload flow). Anonymous (no auth).</summary>
     public Task<ConfirmUploadResponseModel> ConfirmUploadAsync(
         int instituteUniqueId,
         ConfirmUploadRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "confirm-upload",
+            DriveApiRoutes.ConfirmUpload,
             instituteUniqueId,
             Credential.None,
             request,
@@ -337,7 +337,7 @@ public sealed class DriveApiClient : IDriveApiClient
         var credential = Credential.User(accessToken);
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("upload-pending-file")
+        var path = new QueryStringBuilder(DriveApiRoutes.UploadPendingFile)
             .Add("isUploadInAllYear", request.IsUploadInAllYear)
             .ToString();
 
@@ -356,7 +356,7 @@ public sealed class DriveApiClient : IDriveApiClient
         OldCDNDataSaveRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "old-cdn-data-save",
+            DriveApiRoutes.OldCDNDataSave,
             instituteUniqueId,
             Credential.Internal(apiKey),
             request,
@@ -371,7 +371,7 @@ public sealed class DriveApiClient : IDriveApiClient
         GetFileRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "get-file",
+            DriveApiRoutes.GetFile,
             instituteUniqueId,
             Credential.OptionalUser(accessToken),
             request,
@@ -388,7 +388,7 @@ public sealed class DriveApiClient : IDriveApiClient
     {
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("get-file") // intentional: get-file backs both batch GetFile and single-file GetFileSingle
+        var path = new QueryStringBuilder(DriveApiRoutes.GetFileSingle) // intentional: get-file backs both batch GetFile and single-file GetFileSingle
             .Add("guid", request.Guid)
             .Add("photoSize", (int)request.PhotoSize)
             .Add("eFileModule", (int)request.EFileModule)
@@ -414,7 +414,7 @@ public sealed class DriveApiClient : IDriveApiClient
         var credential = Credential.Internal(apiKey);
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("get-file-internal")
+        var path = new QueryStringBuilder(DriveApiRoutes.GetFileInternal)
             .Add("guid", request.Guid)
             .Add("photoSize", (int)request.PhotoSize)
             .Add("eFileModule", (int)request.EFileModule)
@@ -436,7 +436,7 @@ public sealed class DriveApiClient : IDriveApiClient
         GetFileDetailInternalRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "get-file-detail-internal",
+            DriveApiRoutes.GetFileDetailInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             request,
@@ -454,7 +454,7 @@ public sealed class DriveApiClient : IDriveApiClient
         var credential = Credential.User(accessToken);
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("delete-file")
+        var path = new QueryStringBuilder(DriveApiRoutes.DeleteFile)
             .Add("guid", request.Guid)
             .Add("eFileModule", (int)request.EFileModule)
             .ToString();
@@ -474,7 +474,7 @@ public sealed class DriveApiClient : IDriveApiClient
         DeleteFileInternalRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "delete-file-internal",
+            DriveApiRoutes.DeleteFileInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             request,
@@ -489,7 +489,7 @@ public sealed class DriveApiClient : IDriveApiClient
         DeleteUnusedFileRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "delete-unused-file",
+            DriveApiRoutes.DeleteUnusedFile,
             instituteUniqueId,
             Credential.User(accessToken),
             request,
@@ -504,7 +504,7 @@ public sealed class DriveApiClient : IDriveApiClient
         CopyFileRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "copy-file",
+            DriveApiRoutes.CopyFile,
             instituteUniqueId,
             Credential.User(accessToken),
             request,
@@ -519,7 +519,7 @@ public sealed class DriveApiClient : IDriveApiClient
         CopyFileInternalRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "copy-file-internal",
+            DriveApiRoutes.CopyFileInternal,
             instituteUniqueId,
             Credential.Internal(apiKey),
             request,
@@ -539,7 +539,7 @@ public sealed class DriveApiClient : IDriveApiClient
     {
         ArgumentNullException.ThrowIfNull(request);
 
-        var path = new QueryStringBuilder("version-update-now")
+        var path = new QueryStringBuilder(DriveApiRoutes.VersionUpdateNow)
             .Add("isCheck", request.IsCheck)
             .ToString();
 
@@ -555,7 +555,7 @@ public sealed class DriveApiClient : IDriveApiClient
     public Task<RefreshResponseModel> RefreshAsync(
         CancellationToken cancellationToken = default) =>
         GetAsync(
-            "refresh",
+            DriveApiRoutes.Refresh,
             instituteUniqueId: null,
             Credential.None,
             DriveApiJsonContext.Default.RefreshResponseModel,
@@ -571,7 +571,7 @@ public sealed class DriveApiClient : IDriveApiClient
         ZquerySelectRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "zquery-select",
+            DriveApiRoutes.ZquerySelect,
             instituteUniqueId,
             Credential.None,
             request,
@@ -585,7 +585,7 @@ public sealed class DriveApiClient : IDriveApiClient
         ZqueryExecuteRequestModel request,
         CancellationToken cancellationToken = default) =>
         PostJsonAsync(
-            "zquery-execute",
+            DriveApiRoutes.ZqueryExecute,
             instituteUniqueId,
             Credential.None,
             request,
@@ -733,7 +733,7 @@ public sealed class DriveApiClient : IDriveApiClient
         // host can trust CRON/job callers that have no user token.
         if (credential.ApiKey is not null)
         {
-            request.Headers.TryAddWithoutValidation("X-Api-Key", credential.ApiKey);
+            request.Headers.TryAddWithoutValidation(DriveApiHeaders.ApiKey, credential.ApiKey);
         }
 
         return request;
