@@ -677,8 +677,8 @@ public sealed class DriveApiClient : IDriveApiClient
         string requestUri,
         int instituteUniqueId,
         Credential credential,
-        Stream file,
-        string fileName,
+        Stream? file,
+        string? fileName,
         string? contentType,
         JsonTypeInfo<TResponse> responseType,
         CancellationToken cancellationToken)

@@ -47,7 +47,7 @@ public sealed class DriveApiException : Exception
         Create(request, body.StatusCode, body.ResponseMessage, body.Errors);
 
     internal static DriveApiException FromInvalidBody(
-        HttpRequestMessage request, HttpStatusCode statusCode, Exception innerException) =>
+        HttpRequestMessage request, HttpStatusCode statusCode, Exception? innerException) =>
         new(statusCode,
             $"{Describe(request)} returned HTTP {(int)statusCode} without a valid Drive API response body.",
             innerException: innerException);

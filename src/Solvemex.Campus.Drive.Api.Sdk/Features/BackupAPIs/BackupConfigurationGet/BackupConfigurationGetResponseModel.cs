@@ -10,8 +10,8 @@ public sealed class BackupConfigurationGetResponseModel: ApiResponseBase {
     public string DBBackupPath { get; set; } = null !;
     
     [JsonPropertyName("sendMail")]
-    public bool? SendMail { get; set; } = null !;
+    public bool? SendMail { get; set; }
     
     [JsonPropertyName("toMailId")]
-    public string? ToMailId { get; set; } = null !;
+    public string? ToMailId { get; set; }
 }

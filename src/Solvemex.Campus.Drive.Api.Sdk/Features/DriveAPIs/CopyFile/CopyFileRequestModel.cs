@@ -14,7 +14,7 @@ public sealed class CopyFileRequestModel {
     public string ToDBYear { get; set; } = null !;  
     
     [JsonPropertyName("ePhotoCopyType")]
-    public ePhotoCopyType? EPhotoCopyType { get; set; } = null !;  
+    public ePhotoCopyType? EPhotoCopyType { get; set; }
 }
 
 public sealed class FilesDto {

@@ -14,5 +14,5 @@ public sealed class CopyFileInternalRequestModel {
     public string ToDBYear { get; set; } = null!;  
     
     [JsonPropertyName("ePhotoCopyType")]
-    public ePhotoCopyType? EPhotoCopyType { get; set; } = null!;  
+    public ePhotoCopyType? EPhotoCopyType { get; set; }
 }

@@ -17,6 +17,6 @@ public sealed class GetFileRequestModel {
     public string DBYear { get; set; } = null!;
     
     [JsonPropertyName("getPending")]
-    public bool? GetPending { get; set; } = null!;
+    public bool? GetPending { get; set; }
 
 }
