@@ -50,16 +50,16 @@ public interface IDriveApiClient
     Task<DriveUploadPendingFileInternalResponseModel> DriveUploadPendingFileInternalAsync(int instituteUniqueId, string apiKey, CancellationToken cancellationToken = default);
 
     // ─── DriveAPIs ─────────────────────────────────────────────
-    Task<UploadFileResponseModel> UploadFileAsync(int instituteUniqueId, string accessToken, UploadFileRequestModel request, CancellationToken cancellationToken = default);
+    Task<UploadFileResponseModel> UploadFileAsync(int instituteUniqueId, string? accessToken, UploadFileRequestModel request, CancellationToken cancellationToken = default);
     Task<UploadFileInternalResponseModel> UploadFileInternalAsync(int instituteUniqueId, string apiKey, UploadFileInternalRequestModel request, CancellationToken cancellationToken = default);
     Task<UploadBase64FileResponseModel> UploadBase64FileInternalAsync(int instituteUniqueId, string apiKey, UploadBase64FileRequestModel request, CancellationToken cancellationToken = default);
-    Task<GetUploadUrlResponseModel> GetUploadUrlAsync(int instituteUniqueId, string accessToken, GetUploadUrlRequestModel request, CancellationToken cancellationToken = default);
+    Task<GetUploadUrlResponseModel> GetUploadUrlAsync(int instituteUniqueId, string? accessToken, GetUploadUrlRequestModel request, CancellationToken cancellationToken = default);
     Task<GetUploadUrlInternalResponseModel> GetUploadUrlInternalAsync(int instituteUniqueId, string apiKey, GetUploadUrlInternalRequestModel request, CancellationToken cancellationToken = default);
     Task<ConfirmUploadResponseModel> ConfirmUploadAsync(int instituteUniqueId, ConfirmUploadRequestModel request, CancellationToken cancellationToken = default);
     Task<UploadPendingFileResponseModel> UploadPendingFileAsync(int instituteUniqueId, string accessToken, UploadPendingFileRequestModel request, CancellationToken cancellationToken = default);
     Task<OldCDNDataSaveResponseModel> OldCDNDataSaveAsync(int instituteUniqueId, string apiKey, OldCDNDataSaveRequestModel request, CancellationToken cancellationToken = default);
-    Task<GetFileResponseModel> GetFileAsync(int instituteUniqueId, string accessToken, GetFileRequestModel request, CancellationToken cancellationToken = default);
-    Task<GetFileSingleResponseModel> GetFileSingleAsync(int instituteUniqueId, string accessToken, GetFileSingleRequestModel request, CancellationToken cancellationToken = default);
+    Task<GetFileResponseModel> GetFileAsync(int instituteUniqueId, string? accessToken, GetFileRequestModel request, CancellationToken cancellationToken = default);
+    Task<GetFileSingleResponseModel> GetFileSingleAsync(int instituteUniqueId, string? accessToken, GetFileSingleRequestModel request, CancellationToken cancellationToken = default);
     Task<GetFileInternalResponseModel> GetFileInternalAsync(int instituteUniqueId, string apiKey, GetFileInternalRequestModel request, CancellationToken cancellationToken = default);
     Task<GetFileDetailInternalResponseModel> GetFileDetailInternalAsync(int instituteUniqueId, string apiKey, GetFileDetailInternalRequestModel request, CancellationToken cancellationToken = default);
     Task<DeleteFileResponseModel> DeleteFileAsync(int instituteUniqueId, string accessToken, DeleteFileRequestModel request, CancellationToken cancellationToken = default);

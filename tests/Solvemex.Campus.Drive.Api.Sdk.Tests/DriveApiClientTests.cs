@@ -146,7 +146,7 @@ public sealed class DriveApiClientTests
     {
         Answer($$""","guid":"{{FileGuid}}" """);
 
-        var user = await _client.UploadFileAsync(Institute, null!, new UploadFileRequestModel
+        var user = await _client.UploadFileAsync(Institute, null, new UploadFileRequestModel
         {
             Content = new MemoryStream("photo"u8.ToArray()), FileName = "photo.png", ContentType = "image/png",
             EFileModule = (eFileModule)3, DBYear = "2025", EPhotoCopyType = (ePhotoCopyType)1,
@@ -238,7 +238,7 @@ public sealed class DriveApiClientTests
         var url = $"http://drive.test/files/{FileGuid}";
         Answer($$""","guid":"{{FileGuid}}","fileURL":"{{url}}","lstFile":[{"guid":"{{FileGuid}}","fileURL":"{{url}}"}]""");
 
-        var batch = await _client.GetFileAsync(Institute, null!, new GetFileRequestModel
+        var batch = await _client.GetFileAsync(Institute, null, new GetFileRequestModel
         {
             LstGuid = [FileGuid], PhotoSize = (ePhotoSize)2, EFileModule = (eFileModule)3, DBYear = "2025", GetPending = true,
         });
